@@ -13,17 +13,21 @@ namespace TorvaVel
             builder.Services.AddControllersWithViews();
             
             builder.Services.AddRazorPages();
-          
-
-
-
+            builder.Services.AddDbContext<WebsiteContext>(options =>
+                options.UseSqlite(builder.Configuration.GetConnectionString("DefaultConnection")));
 
             var app = builder.Build();
+
+            using (var scope = app.Services.CreateScope())
+            {
+                scope.ServiceProvider.GetRequiredService<WebsiteContext>().Database.EnsureCreated();
+            }
 
             // Configure the HTTP request pipeline.
             
             if (!app.Environment.IsDevelopment())
             {
+                app.UseExceptionHandler("/Home/Error");
                 app.UseHsts();
             }
             app.UseHttpsRedirection(); 

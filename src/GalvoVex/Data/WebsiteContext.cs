@@ -5,6 +5,10 @@ namespace GalvoVex.Data
 {
     public class WebsiteContext : DbContext
     {
+        public WebsiteContext(DbContextOptions<WebsiteContext> options) : base(options)
+        {
+        }
+
         public DbSet<Service> Services { get; set; }
             protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
