@@ -8,7 +8,12 @@ namespace TorvaVel.Controllers
 {
     public class HomeController : Controller
     {
-      
+        private readonly WebsiteContext _context;
+
+        public HomeController(WebsiteContext context)
+        {
+            _context = context;
+        }
 
         public IActionResult Index()
         {
@@ -26,12 +31,12 @@ namespace TorvaVel.Controllers
         }
         public ActionResult Services()
         {
-            return View();
+            return View(_context.Services.ToList());
         }
         
         public async Task<ActionResult> GetPageDetails(int id)
         {
-            return View();
+            return View(await _context.Services.FirstOrDefaultAsync(s => s.Id == id));
         }
         
         [ResponseCache(Duration = 0, Location = ResponseCacheLocation.None, NoStore = true)]
